@@ -1,0 +1,8 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class JSExample1 : MonoBehaviour
+{
+    public virtual void Main() {}
+}

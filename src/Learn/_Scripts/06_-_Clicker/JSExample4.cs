@@ -1,0 +1,14 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public partial class JSExample4 : MonoBehaviour
+{
+    public virtual void Main() {}
+    public JSExample4()
+    {
+        this.zoomSpeed = 4f;
+        this.zoomMin = -2.5f;
+        this.zoomMax = -1f;
+    }
+}

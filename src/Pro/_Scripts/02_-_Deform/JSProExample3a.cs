@@ -1,0 +1,8 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class JSProExample3a : MonoBehaviour
+{
+    public virtual void Main() {}
+}

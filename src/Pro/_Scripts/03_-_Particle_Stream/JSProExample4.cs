@@ -1,0 +1,8 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class JSProExample4 : MonoBehaviour
+{
+    public virtual void Main() {}
+}
