@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class JSExample4 : MonoBehaviour
 {
+    public float zoomSpeed, zoomMin, zoomMax;
     public virtual void Main() {}
     public JSExample4()
     {
