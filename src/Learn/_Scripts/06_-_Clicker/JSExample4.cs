@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 
 [Serializable]
-public partial class JSExample4 : MonoBehaviour
+public class JSExample4 : MonoBehaviour
 {
     public float zoomSpeed, zoomMin, zoomMax;
     public virtual void Main() {}
